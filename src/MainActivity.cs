@@ -1,0 +1,19 @@
+using Avalonia;
+using Avalonia.Android;
+using Avalonia.Controls;
+using Gartetia.App;
+
+namespace Gartetia.Android;
+
+/// <summary>
+/// Declaring rotation and size changes stops Android recreating the activity, so the UI survives
+/// rotation.
+/// </summary>
+[global::Android.App.ActivityAttribute(
+    MainLauncher = true,
+    ConfigurationChanges = global::Android.Content.PM.ConfigChanges.Orientation | global::Android.Content.PM.ConfigChanges.ScreenSize)]
+public class MainActivity : AvaloniaMainActivity<Gartetia.App.App>
+{
+    protected override AppBuilder CustomizeAppBuilder(AppBuilder builder)
+        => base.CustomizeAppBuilder(builder).WithInterFont();
+}
