@@ -1,0 +1,5 @@
+namespace Gartetia.App;
+
+public class App : Avalonia.Application
+{
+}
