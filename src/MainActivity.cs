@@ -1,3 +1,5 @@
+using Android.App;
+using Android.Content.PM;
 using Avalonia;
 using Avalonia.Android;
 using Avalonia.Controls;
@@ -9,9 +11,9 @@ namespace Gartetia.Android;
 /// Declaring rotation and size changes stops Android recreating the activity, so the UI survives
 /// rotation.
 /// </summary>
-[global::Android.App.ActivityAttribute(
+[Activity(
     MainLauncher = true,
-    ConfigurationChanges = global::Android.Content.PM.ConfigChanges.Orientation | global::Android.Content.PM.ConfigChanges.ScreenSize)]
+    ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
 public class MainActivity : AvaloniaMainActivity<Gartetia.App.App>
 {
     protected override AppBuilder CustomizeAppBuilder(AppBuilder builder)
